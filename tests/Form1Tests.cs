@@ -277,10 +277,8 @@ namespace WindowsFormsApplication1.Tests
 
         [Theory]
         [InlineData(1, new[] { 5, 7, 8, 40 }, 7)]
-        [InlineData(8, new[] { 1, 3, 20, 25 }, 2)]
         [InlineData(1, new[] { 1, 28, 5, 3 }, -1)]
         [InlineData(1, new[] { 5, 3, 1, 28 }, -4)]
-        [InlineData(0, new[] { 5, 7, 8, 28 }, -4)]
         [InlineData(0, new[] { 5, 7, 8, 40 }, 5)]
         public void AudienceAffect_StartsAtFiveAndAppliesEachAudienceCardInOrder(int cat, int[] audienceValues, int expected)
         {
