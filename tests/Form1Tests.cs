@@ -18,6 +18,11 @@ namespace WindowsFormsApplication1.Tests
             return typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
+        private static void SetField(Form1 form, string name, object value)
+        {
+            typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, value);
+        }
+
         private static PictureBox Box(Form1 form, string name)
         {
             return (PictureBox)Field(form, name);
@@ -244,17 +249,14 @@ namespace WindowsFormsApplication1.Tests
             using (Form1 form = Start())
             {
                 var audienceValues = (int[])Field(form, "audienceValues");
-                FieldInfo counter = typeof(Form1).GetField("counter", BindingFlags.NonPublic | BindingFlags.Instance);
-                FieldInfo player1card = typeof(Form1).GetField("player1card", BindingFlags.NonPublic | BindingFlags.Instance);
-                FieldInfo player2card = typeof(Form1).GetField("player2card", BindingFlags.NonPublic | BindingFlags.Instance);
 
                 // Category 1 against 5, 7, 8 and 40 scores 7; category 6 scores 5.
                 foreach (var round in new[] { new[] { 1, 6, 1, 0 }, new[] { 6, 1, 1, 1 }, new[] { 6, 6, 2, 2 } })
                 {
                     new[] { 5, 7, 8, 40 }.CopyTo(audienceValues, 0);
-                    player1card.SetValue(form, round[0]);
-                    player2card.SetValue(form, round[1]);
-                    counter.SetValue(form, 2);
+                    SetField(form, "player1card", round[0]);
+                    SetField(form, "player2card", round[1]);
+                    SetField(form, "counter", 2);
                     form.score(round[0], round[1]);
                     Settle(form);
                     Assert.Equal("Player 1: " + round[2], Label(form, "label2").Text);
