@@ -88,7 +88,7 @@ namespace WindowsFormsApplication1
             aCard4.ImageLocation = audience_draw(); aCard4.SizeMode = PictureBoxSizeMode.Zoom; initalCount = 0;
         }
 
-        public void AudienceThingy()
+        public void MoveAudienceUp()
         {
             // The lower audience pair (slots 2 and 3) moves up to slots 0 and 1, and only the
             // lower two are redrawn. Each audience card therefore counts for two consecutive
@@ -123,7 +123,7 @@ namespace WindowsFormsApplication1
                     usedACards.Add(value);
                     label4.Text = "Audience Cards Remaining: " + (40 - usedACards.Count);
                     image = "Images\\a" + Convert.ToString(value) + ".bmp";
-                    // Only the initial deal and AudienceThingy set initalCount inside 0 to 3. Any
+                    // Only the initial deal and MoveAudienceUp set initalCount inside 0 to 3. Any
                     // other value leaves audienceValues unchanged, so the picture shown and the
                     // value used for scoring would differ.
                     if (initalCount < 4)
@@ -394,7 +394,7 @@ namespace WindowsFormsApplication1
                 label1.Text = "Player 2: " + score2;
                 // The audience rotation happens only after both scores are computed with the
                 // current four values.
-                AudienceThingy();
+                MoveAudienceUp();
                 counter = 0;
                 // The game ends once either deck is fully drawn. Both draw loops would otherwise
                 // spin forever at the next draw.
