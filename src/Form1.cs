@@ -18,7 +18,7 @@ namespace WindowsFormsApplication1
         /// </summary>
         private bool player = true;
         int counter = 0;
-        int initalCount = 0;
+        int slot = 0;
         int player1card = 0;
         int player2card = 0;
         int player1score = 0;
@@ -44,20 +44,20 @@ namespace WindowsFormsApplication1
             Player1();
             Player2();
             Audience();
-            // Player1 and Player2 leave initalCount at 9, and Audience resets it. It is cleared
+            // Player1 and Player2 leave slot at 9, and Audience resets it. It is cleared
             // again here so no draw inherits a stale slot index.
-            initalCount = 0;
+            slot = 0;
         }
 
         public void Player1()
         {
             if (player1draw)
             {
-                Card1.ImageLocation = hand_draw(); Card1.SizeMode = PictureBoxSizeMode.Zoom; initalCount++;
-                Card2.ImageLocation = hand_draw(); Card2.SizeMode = PictureBoxSizeMode.Zoom; initalCount++;
-                Card3.ImageLocation = hand_draw(); Card3.SizeMode = PictureBoxSizeMode.Zoom; initalCount++;
-                Card4.ImageLocation = hand_draw(); Card4.SizeMode = PictureBoxSizeMode.Zoom; initalCount++;
-                Card5.ImageLocation = hand_draw(); Card5.SizeMode = PictureBoxSizeMode.Zoom; initalCount++;
+                Card1.ImageLocation = hand_draw(); Card1.SizeMode = PictureBoxSizeMode.Zoom; slot++;
+                Card2.ImageLocation = hand_draw(); Card2.SizeMode = PictureBoxSizeMode.Zoom; slot++;
+                Card3.ImageLocation = hand_draw(); Card3.SizeMode = PictureBoxSizeMode.Zoom; slot++;
+                Card4.ImageLocation = hand_draw(); Card4.SizeMode = PictureBoxSizeMode.Zoom; slot++;
+                Card5.ImageLocation = hand_draw(); Card5.SizeMode = PictureBoxSizeMode.Zoom; slot++;
                 player1draw = false;
             }
         }
@@ -66,11 +66,11 @@ namespace WindowsFormsApplication1
         {
             if (player2draw)
             {
-                Card6.ImageLocation = hand_draw(); Card6.SizeMode = PictureBoxSizeMode.Zoom; initalCount++;
-                Card7.ImageLocation = hand_draw(); Card7.SizeMode = PictureBoxSizeMode.Zoom; initalCount++;
-                Card8.ImageLocation = hand_draw(); Card8.SizeMode = PictureBoxSizeMode.Zoom; initalCount++;
-                Card9.ImageLocation = hand_draw(); Card9.SizeMode = PictureBoxSizeMode.Zoom; initalCount++;
-                // initalCount is not incremented after the tenth card. The constructor resets it
+                Card6.ImageLocation = hand_draw(); Card6.SizeMode = PictureBoxSizeMode.Zoom; slot++;
+                Card7.ImageLocation = hand_draw(); Card7.SizeMode = PictureBoxSizeMode.Zoom; slot++;
+                Card8.ImageLocation = hand_draw(); Card8.SizeMode = PictureBoxSizeMode.Zoom; slot++;
+                Card9.ImageLocation = hand_draw(); Card9.SizeMode = PictureBoxSizeMode.Zoom; slot++;
+                // slot is not incremented after the tenth card. The constructor resets it
                 // to 0 anyway after Audience runs.
                 Card10.ImageLocation = hand_draw(); Card10.SizeMode = PictureBoxSizeMode.Zoom;
                 player2draw = false;
@@ -81,11 +81,11 @@ namespace WindowsFormsApplication1
         {
             // The index is reset so the four drawn values fill audienceValues[0] to [3] in order,
             // matching aCard1 to aCard4.
-            initalCount = 0;
-            aCard1.ImageLocation = audience_draw(); aCard1.SizeMode = PictureBoxSizeMode.Zoom; initalCount++;
-            aCard2.ImageLocation = audience_draw(); aCard2.SizeMode = PictureBoxSizeMode.Zoom; initalCount++;
-            aCard3.ImageLocation = audience_draw(); aCard3.SizeMode = PictureBoxSizeMode.Zoom; initalCount++;
-            aCard4.ImageLocation = audience_draw(); aCard4.SizeMode = PictureBoxSizeMode.Zoom; initalCount = 0;
+            slot = 0;
+            aCard1.ImageLocation = audience_draw(); aCard1.SizeMode = PictureBoxSizeMode.Zoom; slot++;
+            aCard2.ImageLocation = audience_draw(); aCard2.SizeMode = PictureBoxSizeMode.Zoom; slot++;
+            aCard3.ImageLocation = audience_draw(); aCard3.SizeMode = PictureBoxSizeMode.Zoom; slot++;
+            aCard4.ImageLocation = audience_draw(); aCard4.SizeMode = PictureBoxSizeMode.Zoom; slot = 0;
         }
 
         public void MoveAudienceUp()
@@ -99,8 +99,8 @@ namespace WindowsFormsApplication1
             audienceValues[1] = audienceValues[3];
             // Setting the index to 2 makes the next two audience_draw calls fill audienceValues[2]
             // and [3], matching aCard3 and aCard4.
-            initalCount = 2;
-            aCard3.ImageLocation = audience_draw(); aCard3.SizeMode = PictureBoxSizeMode.Zoom; initalCount++;
+            slot = 2;
+            aCard3.ImageLocation = audience_draw(); aCard3.SizeMode = PictureBoxSizeMode.Zoom; slot++;
             aCard4.ImageLocation = audience_draw(); aCard4.SizeMode = PictureBoxSizeMode.Zoom;
         }
 
@@ -123,11 +123,11 @@ namespace WindowsFormsApplication1
                     usedACards.Add(value);
                     label4.Text = "Audience Cards Remaining: " + (40 - usedACards.Count);
                     image = "Images\\a" + Convert.ToString(value) + ".bmp";
-                    // Only the initial deal and MoveAudienceUp set initalCount inside 0 to 3. Any
+                    // Only the initial deal and MoveAudienceUp set slot inside 0 to 3. Any
                     // other value leaves audienceValues unchanged, so the picture shown and the
                     // value used for scoring would differ.
-                    if (initalCount < 4)
-                        audienceValues[initalCount] = value;
+                    if (slot < 4)
+                        audienceValues[slot] = value;
                     Cardfound = false;
                 }
             }
@@ -142,7 +142,7 @@ namespace WindowsFormsApplication1
             // Reads the category stored at this slot before the loop below replaces it with the
             // new card's category, so card holds the category of the card that was just played,
             // not the one drawn in its place.
-            card = cats[initalCount];
+            card = cats[slot];
             // The same rules as audience_draw apply, but over card numbers 1 to 60. Once all 60
             // are used, this loop never ends.
             while (Cardfound)
@@ -156,11 +156,11 @@ namespace WindowsFormsApplication1
                     label3.Text = "Cards Remaining: " + (60 - usedCards.Count);
                     image = "Images\\" + Convert.ToString(value) + ".bmp";
                     // Slots 0 to 4 belong to player 1's hand (Card1 to Card5) and slots 5 to 9 to
-                    // player 2's (Card6 to Card10). initalCount must be set to the clicked card's
-                    // slot before calling, or the wrong slot is read and overwritten. A value of
+                    // player 2's (Card6 to Card10). slot must be set to the clicked card's
+                    // own before calling, or the wrong slot is read and overwritten. A value of
                     // 10 passes this check but falls outside the ten-element array.
-                    if (initalCount < 11)
-                        cats[initalCount] = catagories(value);
+                    if (slot < 11)
+                        cats[slot] = catagories(value);
                     Cardfound = false;
                 }
             }
@@ -171,7 +171,7 @@ namespace WindowsFormsApplication1
         {
             if (player)
             {
-                initalCount = 0;
+                slot = 0;
                 // Copies the displayed Image before hand_draw gives Card1 a new ImageLocation.
                 // Reversing these two lines would show the replacement card instead of the one
                 // played.
@@ -192,7 +192,7 @@ namespace WindowsFormsApplication1
         {
             if (player)
             {
-                initalCount = 1;
+                slot = 1;
                 Player1choice.Image = Card2.Image; Player1choice.SizeMode = PictureBoxSizeMode.Zoom;
                 Card2.ImageLocation = hand_draw();
                 player = false; counter++;
@@ -208,7 +208,7 @@ namespace WindowsFormsApplication1
         {
             if (player)
             {
-                initalCount = 2;
+                slot = 2;
                 Player1choice.Image = Card3.Image; Player1choice.SizeMode = PictureBoxSizeMode.Zoom;
                 Card3.ImageLocation = hand_draw();
                 player = false; counter++;
@@ -224,7 +224,7 @@ namespace WindowsFormsApplication1
         {
             if (player)
             {
-                initalCount = 3;
+                slot = 3;
                 Player1choice.Image = Card4.Image; Player1choice.SizeMode = PictureBoxSizeMode.Zoom;
                 Card4.ImageLocation = hand_draw();
                 player = false; counter++;
@@ -240,7 +240,7 @@ namespace WindowsFormsApplication1
         {
             if (player)
             {
-                initalCount = 4;
+                slot = 4;
                 Player1choice.Image = Card5.Image; Player1choice.SizeMode = PictureBoxSizeMode.Zoom;
                 Card5.ImageLocation = hand_draw();
                 player = false; counter++;
@@ -256,7 +256,7 @@ namespace WindowsFormsApplication1
         {
             if (!player)
             {
-                initalCount = 5;
+                slot = 5;
                 Player2choice.Image = Card6.Image; Player2choice.SizeMode = PictureBoxSizeMode.Zoom;
                 Card6.ImageLocation = hand_draw();
                 player = true; counter++;
@@ -275,7 +275,7 @@ namespace WindowsFormsApplication1
         {
             if (!player)
             {
-                initalCount = 6;
+                slot = 6;
                 Player2choice.Image = Card7.Image; Player2choice.SizeMode = PictureBoxSizeMode.Zoom;
                 Card7.ImageLocation = hand_draw();
                 player = true; counter++;
@@ -292,7 +292,7 @@ namespace WindowsFormsApplication1
         {
             if (!player)
             {
-                initalCount = 7;
+                slot = 7;
                 Player2choice.Image = Card8.Image; Player2choice.SizeMode = PictureBoxSizeMode.Zoom;
                 Card8.ImageLocation = hand_draw();
                 player = true; counter++;
@@ -309,7 +309,7 @@ namespace WindowsFormsApplication1
         {
             if (!player)
             {
-                initalCount = 8;
+                slot = 8;
                 Player2choice.Image = Card9.Image; Player2choice.SizeMode = PictureBoxSizeMode.Zoom;
                 Card9.ImageLocation = hand_draw();
                 player = true; counter++;
@@ -326,7 +326,7 @@ namespace WindowsFormsApplication1
         {
             if (!player)
             {
-                initalCount = 9;
+                slot = 9;
                 Player2choice.Image = Card10.Image; Player2choice.SizeMode = PictureBoxSizeMode.Zoom;
                 Card10.ImageLocation = hand_draw();
                 player = true; counter++;
