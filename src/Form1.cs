@@ -107,10 +107,10 @@ namespace WindowsFormsApplication1
         public string audience_draw()
         {
             string image = "";
-            bool Cardfound = true;
+            bool searching = true;
             // Redraws until it hits a number not yet used. Once all 40 audience numbers are taken,
             // this loop never ends, so callers must stop drawing before that point.
-            while (Cardfound)
+            while (searching)
             {
                 // A new Random is built on every pass. Instances created close together can share
                 // a seed and return the same value, so the loop may spin several times before the
@@ -128,7 +128,7 @@ namespace WindowsFormsApplication1
                     // value used for scoring would differ.
                     if (slot < 4)
                         audienceValues[slot] = value;
-                    Cardfound = false;
+                    searching = false;
                 }
             }
             return image;
@@ -138,14 +138,14 @@ namespace WindowsFormsApplication1
         public string hand_draw()
         {
             string image = "";
-            bool Cardfound = true;
+            bool searching = true;
             // Reads the category stored at this slot before the loop below replaces it with the
             // new card's category, so card holds the category of the card that was just played,
             // not the one drawn in its place.
             card = cats[slot];
             // The same rules as audience_draw apply, but over card numbers 1 to 60. Once all 60
             // are used, this loop never ends.
-            while (Cardfound)
+            while (searching)
             {
                 Random random = new Random();
                 int value = random.Next(1, 61);
@@ -161,7 +161,7 @@ namespace WindowsFormsApplication1
                     // 10 passes this check but falls outside the ten-element array.
                     if (slot < 11)
                         cats[slot] = catagories(value);
-                    Cardfound = false;
+                    searching = false;
                 }
             }
             return image;
