@@ -117,8 +117,7 @@ namespace WindowsFormsApplication1
                 // number changes.
                 Random random = new Random();
                 int value = random.Next(1, 41);
-                var foundACard = usedACards.Contains(value);
-                if (!foundACard)
+                if (!usedACards.Contains(value))
                 {
                     usedACards.Add(value);
                     label4.Text = "Audience Cards Remaining: " + (40 - usedACards.Count);
@@ -149,8 +148,7 @@ namespace WindowsFormsApplication1
             {
                 Random random = new Random();
                 int value = random.Next(1, 61);
-                var foundACard = usedCards.Contains(value);
-                if (!foundACard)
+                if (!usedCards.Contains(value))
                 {
                     usedCards.Add(value);
                     label3.Text = "Cards Remaining: " + (60 - usedCards.Count);
