@@ -125,7 +125,7 @@ namespace WindowsFormsApplication1
                     // Only the initial deal and MoveAudienceUp set slot inside 0 to 3. Any
                     // other value leaves audienceValues unchanged, so the picture shown and the
                     // value used for scoring would differ.
-                    if (slot < 4)
+                    if (slot < audienceValues.Length)
                         audienceValues[slot] = value;
                     searching = false;
                 }
