@@ -155,7 +155,7 @@ namespace WindowsFormsApplication1
                     image = "Images\\" + Convert.ToString(value) + ".bmp";
                     // Slots 0 to 4 belong to player 1's hand (Card1 to Card5) and slots 5 to 9 to
                     // player 2's (Card6 to Card10). slot must be set to the clicked card's
-                    // own before calling, or the wrong slot is read and overwritten. A value of
+                    // index before calling, or the wrong slot is read and overwritten. A value of
                     // 10 passes this check but falls outside the ten-element array.
                     if (slot < 11)
                         cats[slot] = catagories(value);
